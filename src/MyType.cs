@@ -15,10 +15,10 @@ internal class MyType {
         itsaname = ada_runtime_pkg.prompt_dialog(tmp001, false)._deep_clone();
         tmp001 = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu año de nacimiento"));
         itsaage = ada_runtime_pkg.prompt_dialog(tmp001, false)._deep_clone();
-        // Age is the fixed year 2023 minus the entered birth year, so a 1990 entry gives 33
+        // Age is the current year from the clock minus the entered birth year, not a fixed year,
         // whatever the real date. The second dialog's answer is stored in itsaage, but it holds
         // the birth year, not the age.
-        itsanage = numbers_pkg.Osubtract__2(numbers_pkg.make_value__2(2023.0), itsaage)._deep_clone();
+        itsanage = numbers_pkg.Osubtract__2(numbers_pkg.make_value__2(global::System.DateTime.Now.Year), itsaage)._deep_clone();
         // The three Oadd calls chain left to right, joining the name, the label, itsanage and the
         // suffix into one value before it is printed.
         raptor.Runtime.consoleWriteln(numbers_pkg.msstring_image(numbers_pkg.Oadd(numbers_pkg.Oadd(numbers_pkg.Oadd(itsaname, numbers_pkg.make_string_value("  Tu edad  es de   ")), itsanage), numbers_pkg.make_string_value("  Años"))));
