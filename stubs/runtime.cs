@@ -3,18 +3,14 @@ namespace numbers {
     internal class value {
         internal double number;
         internal string text;
-
         internal value _deep_clone() => (value)MemberwiseClone();
     }
 }
 
 internal static class numbers_pkg {
     internal static numbers.value make_value__2(double number) => new numbers.value { number = number };
-
     internal static numbers.value make_string_value(string text) => new numbers.value { text = text };
-
     internal static string string_of(numbers.value v) => v.text;
-
     internal static string msstring_image(numbers.value v) => v.text ?? v.number.ToString();
 
     internal static numbers.value Osubtract__2(numbers.value a, numbers.value b) {
@@ -25,12 +21,8 @@ internal static class numbers_pkg {
         return make_value__2(a.number - b.number);
     }
 
-    internal static numbers.value Oadd(numbers.value a, numbers.value b) {
-        if (a.text == null && b.text == null) {
-            return make_value__2(a.number + b.number);
-        }
-        return make_string_value(msstring_image(a) + msstring_image(b));
-    }
+    internal static numbers.value Oadd(numbers.value a, numbers.value b) =>
+        a.text == null && b.text == null ? make_value__2(a.number + b.number) : make_string_value(msstring_image(a) + msstring_image(b));
 }
 
 internal static class ada_interpreter_pkg {
