@@ -1,37 +1,38 @@
-// Stand-in for the outside runtime that src/MyType.cs calls; the console stands in for the dialog.
+// Stand-in for the outside runtime that src/MyType.cs calls; it asks on the console.
+using numbers;
+
 namespace numbers {
     internal class value {
-        internal double number;
-        internal string text;
+        internal object data;
         internal value _deep_clone() => (value)MemberwiseClone();
     }
 }
 
 internal static class numbers_pkg {
-    internal static numbers.value make_value__2(double number) => new numbers.value { number = number };
-    internal static numbers.value make_string_value(string text) => new numbers.value { text = text };
-    internal static string string_of(numbers.value v) => v.text;
-    internal static string msstring_image(numbers.value v) => v.text ?? v.number.ToString();
+    internal static value make_value__2(double number) => new value { data = number };
+    internal static value make_string_value(string text) => new value { data = text };
+    internal static string string_of(value v) => (string)v.data;
+    internal static string msstring_image(value v) => v.data.ToString();
 
-    internal static numbers.value Osubtract__2(numbers.value a, numbers.value b) {
-        if (a.text != null || b.text != null) {
-            global::System.Console.Error.WriteLine("Error: can not subtract a text");
-            global::System.Environment.Exit(1);
+    internal static value Osubtract__2(value a, value b) {
+        if (a.data is double x && b.data is double y) {
+            return make_value__2(x - y);
         }
-        return make_value__2(a.number - b.number);
+        global::System.Console.Error.WriteLine("Error: can not subtract a text");
+        global::System.Environment.Exit(1);
+        return null;
     }
 
-    internal static numbers.value Oadd(numbers.value a, numbers.value b) =>
-        a.text == null && b.text == null ? make_value__2(a.number + b.number) : make_string_value(msstring_image(a) + msstring_image(b));
+    internal static value Oadd(value a, value b) =>
+        a.data is double x && b.data is double y ? make_value__2(x + y) : make_string_value(msstring_image(a) + msstring_image(b));
 }
 
 internal static class ada_interpreter_pkg {
-    internal static void adainit() {
-    }
+    internal static void adainit() { }
 }
 
 internal static class ada_runtime_pkg {
-    internal static numbers.value prompt_dialog(string question, bool unused) {
+    internal static value prompt_dialog(string question, bool unused) {
         global::System.Console.WriteLine(question);
         string line = global::System.Console.ReadLine() ?? "";
         return double.TryParse(line, out double number) ? numbers_pkg.make_value__2(number) : numbers_pkg.make_string_value(line);
