@@ -11,10 +11,10 @@ internal class MyType {
         itsaname = numbers_pkg.make_string_value("")._deep_clone();
         itsabirthyear = numbers_pkg.make_value__2(0.0)._deep_clone();
         itsanage = numbers_pkg.make_value__2(0.0)._deep_clone();
-        var tmp001 = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu nombre?"));
-        itsaname = ada_runtime_pkg.prompt_dialog(tmp001, false)._deep_clone();
-        tmp001 = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu año de nacimiento"));
-        itsabirthyear = ada_runtime_pkg.prompt_dialog(tmp001, false)._deep_clone();
+        var question = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu nombre?"));
+        itsaname = ada_runtime_pkg.prompt_dialog(question, false)._deep_clone();
+        question = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu año de nacimiento"));
+        itsabirthyear = ada_runtime_pkg.prompt_dialog(question, false)._deep_clone();
         // Age is the current year from the clock minus the entered birth year, not a fixed year,
         // whatever the real date. The second dialog's answer is stored in itsabirthyear, but it holds
         // the birth year, not the age.
