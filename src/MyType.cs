@@ -15,7 +15,7 @@ internal class MyType {
         itsaname = ada_runtime_pkg.prompt_dialog(question, false)._deep_clone();
         question = numbers_pkg.string_of(numbers_pkg.make_string_value("Cual es tu año de nacimiento"));
         itsabirthyear = ada_runtime_pkg.prompt_dialog(question, false)._deep_clone();
-        // Age is the current year from the clock minus the entered birth year, not a fixed year,
+        // Age is the current year from the clock minus the entered birth year, so it is right
         // whatever the real date. The second dialog's answer is stored in itsabirthyear, but it holds
         // the birth year, not the age.
         itsanage = numbers_pkg.Osubtract__2(numbers_pkg.make_value__2(global::System.DateTime.Now.Year), itsabirthyear)._deep_clone();
